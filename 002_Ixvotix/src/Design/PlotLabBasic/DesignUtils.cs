@@ -6,6 +6,7 @@ public static class ModuleInitializer
 	/// Calls every public static parameterless method named ____ForceInit____ in this assembly, so
 	/// each type's static constructor runs before the designer needs it.
 	/// </summary>
+	[System.Runtime.CompilerServices.ModuleInitializer]
 	public static void Run()
 	{
         System.Reflection.Assembly LAssembly = System.Reflection.Assembly.GetExecutingAssembly();
