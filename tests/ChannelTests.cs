@@ -21,6 +21,12 @@ namespace AdvancedScope.Tests
 				// The noise spans most of the Y range, the stepped wave stays within -7000 to 7000.
 				Assert.InRange( Driver.Scope.YAxis.Low, -15000, -9000 );
 				Assert.InRange( Driver.Scope.YAxis.High, 9000, 15000 );
+
+				// It repaints every RefreshInterval (100 ms).
+				int Paints = 0;
+				Driver.Scope.Paint += delegate { ++Paints; };
+				Driver.Pump( 1000 );
+				Assert.InRange( Paints, 5, 15 );
 			}
 		}
 

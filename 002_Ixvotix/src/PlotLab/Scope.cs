@@ -103,6 +103,7 @@ namespace Ixvotix.PlotLab
 		protected override void OnPaint( PaintEventArgs e )
 		{
 			Render( e.Graphics );
+			base.OnPaint( e );
 		}
 
 		internal void Render( Graphics g )
