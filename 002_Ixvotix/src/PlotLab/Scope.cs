@@ -306,7 +306,15 @@ namespace Ixvotix.PlotLab
 			if( ! LinkedRange( link, out bool IsX, out double From, out double To ) )
 				return link.Name;
 
-			return link.Name + ": " + AxisOf( IsX ).FormatValue( Math.Abs( To - From ) );
+			return link.Name + ": " + Distance( IsX, From, To );
+		}
+
+		/// <summary>
+		/// The distance between two cursor positions on the axis that they cross.
+		/// </summary>
+		string Distance( bool isX, double from, double to )
+		{
+			return AxisOf( isX ).FormatValue( Math.Abs( to - from ) );
 		}
 
 		string CrossingText( ScopeCursor cursor, ( ScopeChannel Channel, double X, double Y ) crossing )
@@ -420,7 +428,7 @@ namespace Ixvotix.PlotLab
 				using( Pen LinePen = new Pen( Line.Color ) )
 					g.DrawLine( LinePen, A, B );
 
-				DrawText( g, AxisOf( IsX ).FormatValue( Math.Abs( To - From ) ), Line.MeasurementLabel.Font, ( A.X + B.X ) / 2 + 2, ( A.Y + B.Y ) / 2 + 2 );
+				DrawText( g, Distance( IsX, From, To ), Line.MeasurementLabel.Font, ( A.X + B.X ) / 2 + 2, ( A.Y + B.Y ) / 2 + 2 );
 			}
 		}
 
