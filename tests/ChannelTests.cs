@@ -85,6 +85,12 @@ namespace AdvancedScope.Tests
 			Channel.Visible = false;
 			Scope.UpdateRanges();
 			Assert.Equal( -5, Scope.YAxis.Low );
+
+			// While hidden, the channel keeps no more than MaxHistory blocks.
+			for( int n = 0; n < 5; ++n )
+				Channel.Data.SetYData( new double[] { n } );
+
+			Assert.Equal( 2, Channel.Data.m_History.Count );
 		}
 	}
 }

@@ -71,6 +71,9 @@ namespace AdvancedScope.Tests
 		{
 			using( FormDriver Driver = new FormDriver() )
 			{
+				// "Cursor3: 1000" is wider than the legend: it wraps rather than being cut at the edge.
+				Assert.Equal( 0, Driver.Count( Color.White, RectangleF.FromLTRB( Driver.Scope.Width - 2, 0, Driver.Scope.Width, Driver.Scope.Height ) ) );
+
 				// The marker groups' legend group has the same colours as the cursors.
 				Driver.Click( "checkBoxMarkersLegend" );
 				Assert.True( Driver.Count( Color.Blue, Driver.Legend ) > 0 );

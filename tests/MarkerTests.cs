@@ -1,4 +1,7 @@
+using System.ComponentModel;
 using System.Drawing;
+using Ixvotix.PlotLab;
+using Vcl;
 using Xunit;
 
 namespace AdvancedScope.Tests
@@ -53,6 +56,22 @@ namespace AdvancedScope.Tests
 			{
 				Assert.Equal( "Max value 9123.457 at 42", Driver.Scope.MarkerText( "Max value %Y at %X", 42, 9123.45678 ) );
 				Assert.Equal( "", Driver.Scope.MarkerText( "", 42, 1 ) );
+			}
+
+			// A label that would run past the plot's right edge is drawn left of its marker.
+			Scope Scope = new Scope( new Container() ) { Size = new Size( 400, 300 ) };
+			ScopeChannel Channel = new ScopeChannel();
+			Scope.Channels.Add( Channel );
+			Scope.MarkerGroups.Add( new ScopeMarkerGroup { Labels = { Text = "Max %Y at %X", Font = new VclFont( Color.White, "Arial", 1, 0, true, 11, 0 ) } } );
+			Scope.YAxis.AutoScaling.SpaceAbove.Space = 50;
+			Channel.Data.SetYData( new double[] { 0, 1, 2, 3 } );
+			Channel.DrawMarkers.Add( new ScopeChannelMarker { Position = 3 } );
+			using( Bitmap Image = new Bitmap( 400, 300 ) )
+			{
+				Scope.DrawToBitmap( Image, new Rectangle( 0, 0, 400, 300 ) );
+				PointF Low = Scope.ToPixel( 0, Scope.YAxis.Low );
+				PointF High = Scope.ToPixel( 3, Scope.YAxis.High );
+				Assert.True( FormDriver.Count( Image, Color.White, RectangleF.FromLTRB( Low.X + 2, High.Y + 2, High.X - 2, Low.Y - 2 ) ) > 20 );
 			}
 		}
 	}

@@ -1288,7 +1288,7 @@ namespace AdvancedScope
 				// every 15 samples. m_Counter carries over between ticks, so the wave stays
 				// continuous across blocks.
 				Data2[ n ] = ( m_Counter % 15 - 7 ) * 1000;
-				++ m_Counter;
+				m_Counter = ( m_Counter + 1 ) % 15;
 			}
 			
 			scope1.Channels[ 0 ].Data.SetYData( Data1 );

@@ -35,14 +35,22 @@ namespace Ixvotix.PlotLab
 	{
 		internal double[] m_Values = new double[ 0 ];
 		internal bool m_Changed;
-		readonly List< ( double Low, double High ) > m_History = new List< ( double Low, double High ) >();
+		internal readonly List< ( double Low, double High ) > m_History = new List< ( double Low, double High ) >();
+		int m_MaxHistory = int.MaxValue;
 
+		/// <summary>
+		/// Replaces the samples. The history keeps no more blocks than the last FoldRange asked
+		/// for, also while the channel is hidden or not drawn.
+		/// </summary>
 		public void SetYData( double[] values )
 		{
 			m_Values = ( double[] ) values.Clone();
 			m_Changed = true;
 			if( values.Length > 0 )
 				m_History.Add( ( values.Min(), values.Max() ) );
+
+			if( m_History.Count > m_MaxHistory )
+				m_History.RemoveAt( 0 );
 		}
 
 		/// <summary>
@@ -51,7 +59,8 @@ namespace Ixvotix.PlotLab
 		/// </summary>
 		internal void FoldRange( uint maxHistory, ref double low, ref double high )
 		{
-			int Older = m_History.Count - ( int ) Math.Max( 1, maxHistory );
+			m_MaxHistory = ( int ) Math.Max( 1, maxHistory );
+			int Older = m_History.Count - m_MaxHistory;
 			if( Older > 0 )
 				m_History.RemoveRange( 0, Older );
 

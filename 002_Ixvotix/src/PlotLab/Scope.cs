@@ -390,8 +390,10 @@ namespace Ixvotix.PlotLab
 					g.DrawRectangle( Outline, Box.X, Box.Y, Box.Width, Box.Height );
 
 				string Text = MarkerText( Group.Labels.Text, Marker.Position, Value );
+				// A label that would run past the plot's right edge, which cuts it off, goes left of the marker.
+				float TextWidth = g.MeasureString( Text, FontOf( Group.Labels.Font ) ).Width;
 				if( Text != "" )
-					DrawText( g, Text, Group.Labels.Font, Box.Right + 2, Box.Top - FontOf( Group.Labels.Font ).GetHeight( g ) );
+					DrawText( g, Text, Group.Labels.Font, Box.Right + 2 + TextWidth <= m_Plot.Right ? Box.Right + 2 : Box.Left - 2 - TextWidth, Box.Top - FontOf( Group.Labels.Font ).GetHeight( g ) );
 			}
 		}
 
@@ -496,11 +498,15 @@ namespace Ixvotix.PlotLab
 				Y += FontOf( group.Caption.Font ).GetHeight( g ) + 1;
 			}
 
+			// A text wider than the legend wraps onto the next line, so that no value is cut short.
 			void Item( Color color, string text )
 			{
 				Fill( g, color, new RectangleF( area.Left + 4, Y + LineHeight / 2 - 4, 8, 8 ) );
-				DrawText( g, text, Legend.Font, area.Left + 16, Y );
-				Y += LineHeight;
+				SizeF Size = g.MeasureString( text, FontOf( Legend.Font ), ( int ) area.Width - 16 );
+				using( SolidBrush Brush = new SolidBrush( Legend.Font?.Color ?? ForeColor ) )
+					g.DrawString( text, FontOf( Legend.Font ), Brush, new RectangleF( area.Left + 16, Y, area.Width - 16, Size.Height ) );
+
+				Y += Math.Max( LineHeight, Size.Height );
 			}
 
 			if( Legend.Channels.Visible )
