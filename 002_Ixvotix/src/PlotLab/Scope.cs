@@ -390,10 +390,12 @@ namespace Ixvotix.PlotLab
 					g.DrawRectangle( Outline, Box.X, Box.Y, Box.Width, Box.Height );
 
 				string Text = MarkerText( Group.Labels.Text, Marker.Position, Value );
-				// A label that would run past the plot's right edge, which cuts it off, goes left of the marker.
-				float TextWidth = g.MeasureString( Text, FontOf( Group.Labels.Font ) ).Width;
 				if( Text != "" )
+				{
+					// A label that would run past the plot's right edge, which cuts it off, goes left of the marker.
+					float TextWidth = g.MeasureString( Text, FontOf( Group.Labels.Font ) ).Width;
 					DrawText( g, Text, Group.Labels.Font, Box.Right + 2 + TextWidth <= m_Plot.Right ? Box.Right + 2 : Box.Left - 2 - TextWidth, Box.Top - FontOf( Group.Labels.Font ).GetHeight( g ) );
+				}
 			}
 		}
 
